@@ -234,7 +234,7 @@ namespace Openclature
 					fileName = "in" + fileName;
 				}
 	
-				String absFilePath = Environment.CurrentDirectory + "\\" + fileName;
+				String absFilePath = Path.Combine(Environment.CurrentDirectory, fileName);
 	
 				if (System.IO.File.Exists(absFilePath))
 				{

@@ -72,7 +72,7 @@ namespace Openclature
 			this.label5.Location = new System.Drawing.Point(14, 14);
 			this.label5.Margin = new System.Windows.Forms.Padding(5);
 			this.label5.Name = "label5";
-			this.label5.Size = new System.Drawing.Size(100, 23);
+			this.label5.Size = new System.Drawing.Size(100, 30);
 			this.label5.TabIndex = 9;
 			this.label5.Text = "Lesson:";
 			// 
@@ -82,7 +82,7 @@ namespace Openclature
 			this.lblLesson.Location = new System.Drawing.Point(124, 14);
 			this.lblLesson.Margin = new System.Windows.Forms.Padding(5);
 			this.lblLesson.Name = "lblLesson";
-			this.lblLesson.Size = new System.Drawing.Size(345, 23);
+			this.lblLesson.Size = new System.Drawing.Size(345, 30);
 			this.lblLesson.TabIndex = 10;
 			// 
 			// groupBox1

@@ -62,7 +62,7 @@ namespace Openclature
                 foreach (String filenameTemp in audioNames)
                 {
                     filename = filenameTemp;
-                    filePath = Environment.CurrentDirectory + "\\data\\images\\" + filename;
+                    filePath = System.IO.Path.Combine(Environment.CurrentDirectory, "data", "images", filename);
                     // A missing or unreadable image is reported and skipped, so a word can end
                     // with fewer images than names, or none.
                     try

@@ -136,8 +136,8 @@ namespace Openclature
                         this.soundPlayer = new SoundPlayer();
                         // Audio lives under data\audio\<foreign language>\ relative to the current
                         // directory.
-                        filePath = Environment.CurrentDirectory + "\\data\\audio\\" 
-                            + this.word.ForeignLanguage + "\\" + this.word.ForeignAudio;
+                        filePath = Path.Combine(Environment.CurrentDirectory, "data", "audio",
+                            this.word.ForeignLanguage, this.word.ForeignAudio);
                         if (File.Exists(filePath))
                         {
                             this.soundPlayer.SoundLocation = filePath;
@@ -247,7 +247,7 @@ namespace Openclature
                 {
                     return this.CurrentWord.ForeignText;
                 }
-                return null;
+                return String.Empty;
             }
         }
 
