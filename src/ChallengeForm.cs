@@ -163,9 +163,8 @@ namespace Openclature
 			// foreign text both count as right.
 			String t = ((WordButton)sender).Text;
 			
-			// Every pick is recorded under its own text, so wrong picks add keys for the
-			// distractors' words too.
-			score.RecordAnswer(t);
+			// Every pick is recorded under the word being asked, so its count is its number of tries.
+			score.RecordAnswer(tmpWord.ForeignText);
 
 			if (t == tmpWord.ForeignText)
 			{

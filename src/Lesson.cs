@@ -40,8 +40,10 @@ namespace Openclature
 			lessonNumber = l.Number;
 			lessonDescription = l.Description;
 			
-			// randomOrder is not applied here; Shuffle must be called to reorder.
 			wordlist = MainForm.DataAccessorInstance.GetLessonWords(lessonName);
+			
+			if (randomOrder)
+				Shuffle();
 		}
 		
 		public Word GetWordObject(int index)

@@ -201,7 +201,7 @@ namespace Openclature
 			this.Margin = new System.Windows.Forms.Padding(6);
 			this.Name = "LessonScore";
 			this.Text = "Your Score:";
-			this.Activated += new System.EventHandler(this.LessonScoreActivated);
+			this.Shown += new System.EventHandler(this.LessonScoreShown);
 			this.groupBox1.ResumeLayout(false);
 			this.grpScore.ResumeLayout(false);
 			this.ResumeLayout(false);

@@ -50,7 +50,7 @@ namespace Openclature
 			score.Add(3, 0);
 			score.Add(4, 0);
 			
-			// Every key is counted, so wrongly picked distractor words also add to these totals.
+			// Each key is a word asked, counted under the number of tries it took.
 			foreach (String key in scoreByQuestion.Keys)
 			{
 				int tryCount = scoreByQuestion[key];
@@ -91,9 +91,9 @@ namespace Openclature
 		}
 
 		/// <summary>
-		/// Activated can fire more than once, and each time saves the score again.
+		/// Shown fires once each time the dialog is shown, so the score is filled in and saved once.
 		/// </summary>
-		void LessonScoreActivated(object sender, EventArgs e)
+		void LessonScoreShown(object sender, EventArgs e)
 		{
 			Dictionary<int, int> score = GetScore();
 			

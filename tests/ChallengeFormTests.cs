@@ -88,5 +88,32 @@ namespace Openclature.Tests
 				CollectionAssert.AreEquivalent(AnswerCards(form), highlighted);
 			}
 		}
+		
+		[Test]
+		public void WholeLessonShowsTheScoreAndSavesItOnce()
+		{
+			string scores = Path.Combine("data", "scores.txt");
+			int saved = File.Exists(scores) ? File.ReadAllLines(scores).Length : 0;
+			ChallengeForm form = Open(TextAnswers);
+			
+			List<Form> shown = Closing(f => f, delegate {
+				Pick(AnswerCards(form).First(c => c.Text != "gato"));
+				for (int i = 0; i < 5; i++)
+				{
+					Pick(RightCard(form));
+				}
+			});
+			
+			LessonScoreForm score = (LessonScoreForm)shown.Single();
+			CollectionAssert.AreEquivalent(new Dictionary<String, int> { { "gato", 2 }, { "perro", 1 }, { "caballo", 1 }, { "vaca", 1 }, { "pájaro", 1 } }, score.scoreByQuestion);
+			Assert.AreEqual(new[] { "4", "1", "0", "0" }, new[] { "lblOneTry", "lblTwoTries", "lblThreeTries", "lblFourTries" }.Select(l => Find<Label>(score, l).Text));
+			Assert.AreEqual("90%", Find<Label>(score, "lblOverallScore").Text);
+			Assert.AreEqual("Animals", score.LessonName);
+			
+			string[] lines = File.ReadAllLines(scores);
+			Assert.AreEqual(saved + 1, lines.Length);
+			StringAssert.IsMatch("^tester\tAnimals\t[^\t]+\t4\t1\t0\t0$", lines.Last());
+			Assert.IsTrue(form.IsDisposed);
+		}
 	}
 }

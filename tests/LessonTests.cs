@@ -24,5 +24,17 @@ namespace Openclature.Tests
 			Assert.AreEqual("Animals", lesson.Description);
 			Assert.AreEqual(Stored, ForeignTexts(lesson));
 		}
+		
+		[Test]
+		public void RandomOrderShufflesTheSameWords()
+		{
+			List<List<String>> orders = Enumerable.Range(0, 8).Select(i => ForeignTexts(new Lesson("Animals", "English", "Spanish", true))).ToList();
+			
+			foreach (List<String> order in orders)
+			{
+				CollectionAssert.AreEquivalent(Stored, order);
+			}
+			Assert.IsTrue(orders.Any(o => !o.SequenceEqual(Stored)), "eight loads all came in stored order");
+		}
 	}
 }
