@@ -276,9 +276,9 @@ namespace Openclature
 			//Set default values - probably won't need to persist these
 			if (cfg.ShowAnswerImage)
 			{
+				splitContainer1.FixedPanel = FixedPanel.Panel1;
 				splitContainer1.SplitterDistance = 128;
 				splitContainer1.Panel1MinSize = 128;
-				splitContainer1.FixedPanel = FixedPanel.Panel1;
 			}
 			
 			wbChallenge = new WordButton(WordButton.WordButtonMode.CHALLENGE, cfg.ShowChallengeForeignText, false, cfg.ShowChallengeImage, cfg.ShowChallengeAudioButton);

@@ -68,6 +68,20 @@ namespace Openclature.Tests
 		}
 		
 		[Test]
+		public void AnswerCardsWithPicturesGetTheRoomBelowTheChallenge()
+		{
+			using (ChallengeForm form = Open(new FormConfig { ShowAnswerImage = true, ShowChallengeForeignText = true }))
+			{
+				Assert.AreEqual(128, Find<SplitContainer>(form, "splitContainer1").Panel1.Height);
+				foreach (WordButton card in AnswerCards(form))
+				{
+					Assert.IsNotNull(Find<Button>(card, "btnWord").BackgroundImage);
+					Assert.Greater(card.Height, 100);
+				}
+			}
+		}
+		
+		[Test]
 		public void RightPickWithTheDemoHighlightsEachAnswerCardInTurn()
 		{
 			FormConfig config = TextAnswers;
