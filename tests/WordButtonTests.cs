@@ -89,7 +89,7 @@ namespace Openclature.Tests
 		}
 		
 		[Test]
-		public void PlayButtonPlaysTheRecordingInTheForeignLanguage()
+		public void CardPlaysTheRecordingInTheForeignLanguage()
 		{
 			WordButton card = Card(Challenge, false, true, true);
 			SoundPlayer player = (SoundPlayer)Field(card, "soundPlayer");
