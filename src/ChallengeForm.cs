@@ -36,6 +36,12 @@ namespace Openclature
 				throw new Exception("Lesson must not be null");
 			}
 			
+			// Each round needs the word and three others for the answer cards.
+			if (l.WordListCount < 4)
+			{
+				throw new Exception("A lesson needs at least four words");
+			}
+			
 			InitializeComponent();
 			
 			CreateButtons();

@@ -55,7 +55,18 @@ namespace Openclature
 			
 			Lesson lesson = new Lesson((String)cboLesson.SelectedItem, (String)cboNative.SelectedItem, (String)cboForeign.SelectedItem, chkRandomOrder.Checked);
 			
-			using (ChallengeForm challenge = new ChallengeForm(lesson, config, txtUser.Text))
+			ChallengeForm challenge;
+			try
+			{
+				challenge = new ChallengeForm(lesson, config, txtUser.Text);
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show("Error: " + ex.Message);
+				return;
+			}
+			
+			using (challenge)
 			{
 				challenge.ShowDialog(this);
 			}

@@ -33,5 +33,21 @@ namespace Openclature.Tests
 				Assert.AreEqual(new[] { "cat", "cat" }, asked);
 			}
 		}
+		
+		[Test]
+		public void StartReportsALessonOfFewerThanFourWordsAndRunsNoRound()
+		{
+			WithGhostData(delegate {
+				using (MainForm main = new MainForm())
+				{
+					main.Show();
+					
+					List<Form> shown = Closing(f => f, () => Find<Button>(main, "btnStart").PerformClick());
+					
+					Assert.AreEqual(1, shown.Count);
+					Assert.IsNotInstanceOf<ChallengeForm>(shown[0]);
+				}
+			});
+		}
 	}
 }

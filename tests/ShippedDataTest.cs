@@ -18,10 +18,11 @@ namespace Openclature.Tests
 		public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", ".."));
 		
 		/// <summary>
-		/// A word whose picture is not there, with a recording in English that is not there
-		/// either and none in Spanish
+		/// A lesson of one word, whose picture is not there, with a recording in English that is
+		/// not there either and none in Spanish
 		/// </summary>
-		const string GhostData = "<openclature><word id='ghost'><text language='English'>ghost</text>"
+		const string GhostData = "<openclature><lesson number='2' name='Ghosts' description='Ghosts'><word id='ghost' /></lesson>"
+			+ "<word id='ghost'><text language='English'>ghost</text>"
 			+ "<text language='Spanish'>fantasma</text><image>missing.png</image><audio language='English'>boo.wav</audio>"
 			+ "</word></openclature>";
 		
