@@ -17,6 +17,10 @@ namespace Openclature
             {
                 components.Dispose();
             }
+            if (disposing && (soundPlayer != null))
+            {
+                soundPlayer.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -133,6 +133,10 @@ namespace Openclature
                     string filePath = "";
                     try
                     {
+                        // The previous word's player is released before the new one replaces it.
+                        if(this.soundPlayer != null){
+                            this.soundPlayer.Dispose();
+                        }
                         this.soundPlayer = new SoundPlayer();
                         // Audio lives under data\audio\<foreign language>\ relative to the current
                         // directory.
@@ -151,7 +155,6 @@ namespace Openclature
                     }
                     catch (Exception ex)
                     {
-                        // soundPlayer is never disposed outside this error path.
                         if(this.soundPlayer != null){
                             
                             this.soundPlayer.Dispose();
