@@ -16,7 +16,7 @@ namespace Openclature
         /// <summary>
         /// The text of the word in the foreign language
         /// </summary>
-        private string foreignText;
+        private string foreignText = String.Empty;
         /// <summary>
         /// The text of the word in the native language
         /// </summary>
@@ -24,11 +24,11 @@ namespace Openclature
         /// <summary>
         /// List containing the filenames of associated audio files
         /// </summary>
-        private List<String> foreignAudio;
+        private List<String> foreignAudio = new List<String>();
         /// <summary>
         /// List of graphics associated with the word
         /// </summary>
-        private List<Bitmap> images;
+        private List<Bitmap> images = new List<Bitmap>();
         /// <summary>
         /// The language of the foreign word(s)
         /// </summary>
@@ -39,8 +39,8 @@ namespace Openclature
         private string nativeLanguage;
 
         /// <summary>
-        /// Any failure while loading is reported in a message box and leaves the remaining fields
-        /// null, so ForeignAudio or Image can then throw on a null list.
+        /// Any failure while loading is reported in a message box and leaves the word without the
+        /// rest: no foreign text, pictures or recordings.
         /// </summary>
         public Word(string word, string native, string foreign)
         {
