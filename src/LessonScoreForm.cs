@@ -86,7 +86,12 @@ namespace Openclature
 			cashValue += scores[2] * 0.5;
 			cashValue += scores[3] * 0.25;
 
-			// With no recorded words total is zero, and this returns NaN.
+			// With no recorded words there is nothing to score.
+			if (total == 0)
+			{
+				return 0;
+			}
+			
 			return(Math.Round(cashValue * 100 / total));
 		}
 
