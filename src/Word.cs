@@ -39,8 +39,8 @@ namespace Openclature
         private string nativeLanguage;
 
         /// <summary>
-        /// Any failure while loading is reported in a message box and leaves the word without the
-        /// rest: no foreign text, pictures or recordings.
+        /// Any failure while loading is reported in a message box and leaves the parts not yet
+        /// loaded empty: no foreign text, pictures or recordings.
         /// </summary>
         public Word(string word, string native, string foreign)
         {
