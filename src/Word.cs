@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
-using DataAccess;
 
 namespace Openclature
 {
@@ -49,19 +48,16 @@ namespace Openclature
                 foreignLanguage = foreign;
                 nativeLanguage = native;
 
-                foreignText = ((DataAccessor)MainForm.DataAccessorInstance).GetWordText(word, foreign);
-                nativeText = ((DataAccessor)MainForm.DataAccessorInstance).GetWordText(word, native);
+                foreignText = MainForm.DataAccessorInstance.GetWordText(word, foreign);
+                nativeText = MainForm.DataAccessorInstance.GetWordText(word, native);
 
-                // The names returned here are image file names despite the variable name; each is
-                // resolved under data\images of the current directory.
-                List<String> audioNames = ((DataAccessor)MainForm.DataAccessorInstance).GetWordImages(word);
+                // Each image file name is resolved under data\images of the current directory.
+                List<String> imageNames = MainForm.DataAccessorInstance.GetWordImages(word);
                 this.images = new List<Bitmap>();
 
-                string filename;
                 string filePath;
-                foreach (String filenameTemp in audioNames)
+                foreach (String filename in imageNames)
                 {
-                    filename = filenameTemp;
                     filePath = System.IO.Path.Combine(Environment.CurrentDirectory, "data", "images", filename);
                     // A missing or unreadable image is reported and skipped, so a word can end
                     // with fewer images than names, or none.
@@ -75,7 +71,7 @@ namespace Openclature
                     }
                 }
 
-                List<String> soundNames = ((DataAccessor)MainForm.DataAccessorInstance).GetWordAudio(word, foreign);
+                List<String> soundNames = MainForm.DataAccessorInstance.GetWordAudio(word, foreign);
                 this.foreignAudio = new List<string>();
                 foreach (String soundName in soundNames)
                 {
