@@ -51,7 +51,7 @@ namespace Openclature
         /// <summary>
         /// Designer colours captured before any highlighting so Highlight(false) can restore them.
         /// </summary>
-        private Color originalColor1, originalColor2, originalColor3;
+        private Color originalBackColor, originalPlayBackColor, originalWordBackColor;
 
         /// <summary>
         /// Whether or not the button is for challenge or answer
@@ -67,9 +67,9 @@ namespace Openclature
             this.showPlay = showPlayButton;          
 
             // Must run after InitializeComponent, otherwise the designer colours are not yet set.
-            this.originalColor1 = this.BackColor;
-            this.originalColor2 = this.btnPlay.BackColor;
-            this.originalColor3 = this.btnWord.BackColor;
+            this.originalBackColor = this.BackColor;
+            this.originalPlayBackColor = this.btnPlay.BackColor;
+            this.originalWordBackColor = this.btnWord.BackColor;
 
 
             if(showNativeWord){
@@ -183,9 +183,9 @@ namespace Openclature
                 }
                 else
                 {
-                    BackColor = this.originalColor1;
-                    this.btnPlay.BackColor = this.originalColor2;
-                    this.btnWord.BackColor = this.originalColor3;
+                    BackColor = this.originalBackColor;
+                    this.btnPlay.BackColor = this.originalPlayBackColor;
+                    this.btnWord.BackColor = this.originalWordBackColor;
                 }
             }
         }
