@@ -167,12 +167,12 @@ namespace Openclature
 			
 			// The answer is matched by button text against ForeignText, so two words with equal
 			// foreign text both count as right.
-			String t = ((WordButton)sender).Text;
+			String pickedText = ((WordButton)sender).Text;
 			
 			// Every pick is recorded under the word being asked, so its count is its number of tries.
 			score.RecordAnswer(tmpWord.ForeignText);
 
-			if (t == tmpWord.ForeignText)
+			if (pickedText == tmpWord.ForeignText)
 			{
 				FlashAnswerLabel(true);
 				
@@ -226,7 +226,7 @@ namespace Openclature
 			lblAnswer.Dock = DockStyle.Fill;
 			lblAnswer.Visible = true;
 			
-			SoundPlayer b = new SoundPlayer();
+			SoundPlayer player = new SoundPlayer();
 			
 			try
 			{
@@ -243,8 +243,8 @@ namespace Openclature
 	
 				if (System.IO.File.Exists(absFilePath))
 				{
-					b.SoundLocation = absFilePath;
-					b.Play();
+					player.SoundLocation = absFilePath;
+					player.Play();
 				}
 				else
 				{
@@ -253,10 +253,10 @@ namespace Openclature
 			}
 			catch (Exception e)
 			{
-				if (b != null)
+				if (player != null)
 				{
-					b.Dispose();
-					b = null;
+					player.Dispose();
+					player = null;
 				}
 				
 				MessageBox.Show("Error: " + e.Message);
