@@ -13,7 +13,7 @@ namespace Openclature
 		private Lesson lesson;
 		
 		private int currentWordIndex = 0;
-		private Word tmpWord;
+		private Word challengeWord;
 		
 		private LessonScoreForm score;
 		
@@ -76,8 +76,8 @@ namespace Openclature
 				button3.Enabled = true;
 				button4.Enabled = true;
 				
-				tmpWord = lesson.GetWordObject(currentWordIndex);
-				wbChallenge.CurrentWord = tmpWord;
+				challengeWord = lesson.GetWordObject(currentWordIndex);
+				wbChallenge.CurrentWord = challengeWord;
 	
 				//Set the buttons
 				Random rand = new Random();
@@ -114,7 +114,7 @@ namespace Openclature
 				//Put the right word in a random place
 				if (right == 1)
 				{
-					button1.CurrentWord = tmpWord;
+					button1.CurrentWord = challengeWord;
 				}
 				else
 				{
@@ -123,7 +123,7 @@ namespace Openclature
 
 				if (right == 2)
 				{
-					button2.CurrentWord = tmpWord;
+					button2.CurrentWord = challengeWord;
 				}
 				else
 				{
@@ -132,7 +132,7 @@ namespace Openclature
 
 				if (right == 3)
 				{
-					button3.CurrentWord = tmpWord;
+					button3.CurrentWord = challengeWord;
 				}
 				else
 				{
@@ -141,15 +141,15 @@ namespace Openclature
 
 				if (right == 4)
 				{
-					button4.CurrentWord = tmpWord;
+					button4.CurrentWord = challengeWord;
 				}
 				else
 				{
 					button4.CurrentWord = lesson.GetWordObject(words.Pop());
 				}
 				
-				// The index advances only after the buttons are filled, so tmpWord stays the word
-				// currently asked.
+				// The index advances only after the buttons are filled, so challengeWord stays the
+				// word currently asked.
 				currentWordIndex++;
 			}
 		}
@@ -170,9 +170,9 @@ namespace Openclature
 			String pickedText = ((WordButton)sender).Text;
 			
 			// Every pick is recorded under the word being asked, so its count is its number of tries.
-			score.RecordAnswer(tmpWord.ForeignText);
+			score.RecordAnswer(challengeWord.ForeignText);
 
-			if (pickedText == tmpWord.ForeignText)
+			if (pickedText == challengeWord.ForeignText)
 			{
 				FlashAnswerLabel(true);
 				
