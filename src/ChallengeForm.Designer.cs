@@ -86,8 +86,8 @@ namespace Openclature
 			this.Name = "ChallengeForm";
 			this.Text = "GivenImageChooseTextForm";
 			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-			this.Shown += new System.EventHandler(this.GivenImageChooseTextFormShown);
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.GivenImageChooseTextFormFormClosing);
+			this.Shown += new System.EventHandler(this.ChallengeFormShown);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChallengeFormFormClosing);
 			this.splitContainer1.Panel2.ResumeLayout(false);
 			this.splitContainer1.ResumeLayout(false);
 			this.ResumeLayout(false);

@@ -318,11 +318,11 @@ namespace Openclature
 			tblAnswerContainer.Controls.Add(button4, 1, 1);
 			tblAnswerContainer.Controls.Add(button2, 1, 0);
 		}
-		void GivenImageChooseTextFormShown(object sender, EventArgs e)
+		void ChallengeFormShown(object sender, EventArgs e)
 		{
 			LoadNextWord();
 		}
-		void GivenImageChooseTextFormFormClosing(object sender, FormClosingEventArgs e)
+		void ChallengeFormFormClosing(object sender, FormClosingEventArgs e)
 		{
 			if (demoThread != null)
 			{
