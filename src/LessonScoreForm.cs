@@ -75,16 +75,16 @@ namespace Openclature
 		public double CalculateOverallScore(Dictionary<int, int> scores)
 		{
 			int total = 0;
-			double cashValue= 0;
+			double weightedScore = 0;
 
 			total += scores[1];
 			total += scores[2];
 			total += scores[3];
 			total += scores[4];
 
-			cashValue += scores[1] * 1;
-			cashValue += scores[2] * 0.5;
-			cashValue += scores[3] * 0.25;
+			weightedScore += scores[1] * 1;
+			weightedScore += scores[2] * 0.5;
+			weightedScore += scores[3] * 0.25;
 
 			// With no recorded words there is nothing to score.
 			if (total == 0)
@@ -92,7 +92,7 @@ namespace Openclature
 				return 0;
 			}
 			
-			return(Math.Round(cashValue * 100 / total));
+			return(Math.Round(weightedScore * 100 / total));
 		}
 
 		/// <summary>
